@@ -1,0 +1,31 @@
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class Atakc : MonoBehaviour
+{
+    public GameObject enemy;
+    public float emyHp;
+    public GameObject panel;
+    public Text hpDisplay;
+
+    // Update is called once per frame
+    void Update()
+    {
+
+        if (Input.GetKeyDown(KeyCode.Space))
+        {
+            emyHp = emyHp - 1;
+        }
+
+        // Exact float equality, so the panel shows only if emyHp hits exactly zero; a start value
+        // like 2.5 steps past it.
+        if (emyHp == 0)
+        {
+            panel.gameObject.SetActive(true);
+        }
+
+        hpDisplay.text = emyHp.ToString();
+    }
+}
