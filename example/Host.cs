@@ -9,8 +9,8 @@ public static class Host
 {
     public static void Main()
     {
-        var atakc = new Atakc { emyHp = 3, panel = new GameObject(), hpDisplay = new Text() };
-        var win = new Win { hp = 3, play = true, enemy = new GameObject(), hpDisplay = new Text() };
+        var atakc = new Atakc { emyHp = 2.5f, panel = new GameObject(), hpDisplay = new Text() };
+        var win = new Win { hp = 2.5f, play = true, enemy = new GameObject(), hpDisplay = new Text() };
         win.enemy.SetActive(true);
         var menu = new Menu();
         var next = new Next();

@@ -19,9 +19,7 @@ public class Atakc : MonoBehaviour
             emyHp = emyHp - 1;
         }
 
-        // Exact float equality, so the panel shows only if emyHp hits exactly zero; a start value
-        // like 2.5 steps past it.
-        if (emyHp == 0)
+        if (emyHp <= 0)
         {
             panel.gameObject.SetActive(true);
         }

@@ -18,8 +18,8 @@ public class Win : MonoBehaviour
         }
 
 
-        // Drops one point per frame while play is set, so exact zero needs a whole starting hp.
-        if (hp == 0)
+        // Drops one point per frame while play is set.
+        if (hp <= 0)
         {
             enemy.gameObject.SetActive(false);
         }
