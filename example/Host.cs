@@ -9,12 +9,12 @@ public static class Host
 {
     public static void Main()
     {
-        var atakc = new Atakc { emyHp = 2.5f, panel = new GameObject(), hpDisplay = new Text() };
+        var attack = new Attack { emyHp = 2.5f, panel = new GameObject(), hpDisplay = new Text() };
         var win = new Win { hp = 2.5f, play = true, enemy = new GameObject(), hpDisplay = new Text() };
         win.enemy.SetActive(true);
         var menu = new Menu();
         var next = new Next();
-        var update = typeof(Atakc).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic);
+        var update = typeof(Attack).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic);
         string line;
         while (!Application.quitting && (line = Console.ReadLine()) != null)
         {
@@ -28,9 +28,9 @@ public static class Host
                 _ => null
             };
             press?.Invoke();
-            update.Invoke(atakc, null);
+            update.Invoke(attack, null);
             win.Update();
-            Console.WriteLine($"scene {SceneManager.GetActiveScene().buildIndex}, enemy hp {atakc.hpDisplay.text}, panel {atakc.panel.activeSelf}, hp {win.hpDisplay.text}, enemy {win.enemy.activeSelf}");
+            Console.WriteLine($"scene {SceneManager.GetActiveScene().buildIndex}, enemy hp {attack.hpDisplay.text}, panel {attack.panel.activeSelf}, hp {win.hpDisplay.text}, enemy {win.enemy.activeSelf}");
         }
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
-public class Atakc : MonoBehaviour
+public class Attack : MonoBehaviour
 {
     public GameObject enemy;
     public float emyHp;
